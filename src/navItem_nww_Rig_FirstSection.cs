@@ -66,10 +66,10 @@ namespace NewWellWizard
 
         public override void SetCustomFormObject(DMObject dmObject)
         {
-            // Anything other than a Well clears the object. When WDP equals WDP.А, aRig is used;
+            // Anything other than a Well clears the object. When WDP equals WDP.AWD, aRig is used;
             // otherwise dRig is used.
             base.Object = ((dmObject is Well) ?
-                (WDP == WDP.А ? (dmObject as Well).aRig : (dmObject as Well).dRig) : null);
+                (WDP == WDP.AWD ? (dmObject as Well).aRig : (dmObject as Well).dRig) : null);
         }
 
         public navItem_nww_Rig_FirstSection()

@@ -3,11 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DataModel;
-using References;
 using Kernel;
 using Kernel.Edit;
 using DevExpress.Utils;
-using Core;
 using Navigator;
 
 namespace NewWellWizard
@@ -49,9 +47,9 @@ namespace NewWellWizard
 
         public override void SetCustomFormObject(Kernel.Data.DMObject dmObject)
         {
-            // In the NWW mode the page edits the well's aRig, otherwise its dRig; anything that is
+            // In the AWD partition the page edits the well's aRig, otherwise its dRig; anything that is
             // not a Well leaves the page with no object.
-            Object = dmObject is Well ? (WDP == WDP.NWW ? (dmObject as Well).aRig : (dmObject as Well).dRig) : null;
+            Object = dmObject is Well ? (WDP == WDP.AWD ? (dmObject as Well).aRig : (dmObject as Well).dRig) : null;
         }
 
         private void TextEdit_Validating(object sender, CancelEventArgs e)

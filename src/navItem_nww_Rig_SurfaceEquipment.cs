@@ -9,8 +9,6 @@ using Kernel.Description;
 using Kernel.Data;
 
 using NewWellWizard;
-using NewWellWizard.Controls.EditControls;
-using NewWellWizard.Controls.EditControls.ValueParams;
 using Navigator;
 
 namespace NewWellWizard
@@ -87,9 +85,9 @@ namespace NewWellWizard
 
 		public override void SetCustomFormObject(Kernel.Data.DMObject dmObject)
 		{
-			// Actual wells edit aRig and any other WDP edits dRig; a non-Well object leaves the
+			// The AWD partition edits aRig and any other WDP edits dRig; a non-Well object leaves the
 			// page with no Rig, so Rig is then null.
-			Object = (dmObject is DataModel.Well) ? (WDP == DataModel.WDP.Actual ? (dmObject as DataModel.Well).aRig : (dmObject as DataModel.Well).dRig) : null;
+			Object = (dmObject is DataModel.Well) ? (WDP == DataModel.WDP.AWD ? (dmObject as DataModel.Well).aRig : (dmObject as DataModel.Well).dRig) : null;
 		}
 
 		protected override DMObject DoGetCustomComponentObject(Component aComponent, ref bool handled)

@@ -1,26 +1,15 @@
 using System;
 using System.Windows.Forms;
 
-using Kernel.Component.UtilitesEx;
 using Kernel.Data;
-using Kernel.Data.OleHelper;
-using Kernel.Main;
-using Kernel.Navigator;
 using Kernel.Edit;
-using Kernel.Component.Static;
-using Kernel.Visualization;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Utils;
 
 using DataModel;
-using Core;
-using Core.Wells;
 using Navigator;
-using References;
 
 namespace NewWellWizard
 {

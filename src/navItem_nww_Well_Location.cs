@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Kernel.Utils;
 using DataModel;
 using Kernel.Data;
-using Kernel.Containers.Special;
 using Kernel;
 using Navigator;
 using DevExpress.XtraEditors;
