@@ -132,7 +132,9 @@ namespace Navigator
 			{
 				if (value is string && property.PropertyType != typeof(string))
 					value = (value as string).Trim().Length == 0 ? Activator.CreateInstance(property.PropertyType) : Convert.ChangeType(value, property.PropertyType, CultureInfo.InvariantCulture);
-				property.SetValue(obj, value);
+				// An editor left as it was shows the property's value, and changes nothing.
+				if (!Equals(property.GetValue(obj), value))
+					property.SetValue(obj, value);
 			}
 			catch (FormatException)
 			{
