@@ -36,7 +36,7 @@ namespace NewWellWizard.Tests
 			fNewWellWizard form = new fNewWellWizard();
 			Exception failure = null;
 			int next = 0, ticks = 0;
-			bool busy = false;
+			bool busy = false, idle = false;
 			Messages.Clear();
 			Answer = "OK";
 			// A timer does not tick again while its own Tick runs, so message boxes opened by a step
@@ -56,8 +56,10 @@ namespace NewWellWizard.Tests
 			Timer timer = new Timer { Interval = 20 };
 			timer.Tick += (s, e) =>
 			{
-				if (busy || !form.Visible)
+				// A step runs once the wizard has updated its buttons on Application.Idle.
+				if (busy || !form.Visible || !idle)
 					return;
+				idle = false;
 				if (next == steps.Length || failure != null || ++ticks > 1000)
 				{
 					if (failure == null && next < steps.Length)
@@ -74,6 +76,8 @@ namespace NewWellWizard.Tests
 			// An exception in the wizard's own event handlers fails the test.
 			System.Threading.ThreadExceptionEventHandler thrown = (s, e) => failure = failure ?? e.Exception;
 			Application.ThreadException += thrown;
+			EventHandler onIdle = (s, e) => idle = true;
+			Application.Idle += onIdle;
 			timer.Start();
 			boxes.Start();
 			try
@@ -83,7 +87,7 @@ namespace NewWellWizard.Tests
 					ExceptionDispatchInfo.Capture(failure).Throw();
 				return result;
 			}
-			finally { Application.ThreadException -= thrown; timer.Dispose(); boxes.Dispose(); form.Dispose(); }
+			finally { Application.ThreadException -= thrown; Application.Idle -= onIdle; timer.Dispose(); boxes.Dispose(); form.Dispose(); }
 		}
 
 		public static uc_NavItemForm Page(fNewWellWizard form) { return form.NWW.Navigator.ActiveItem.Page; }
