@@ -23,7 +23,7 @@ namespace NewWellWizard.Tests
 					Assert.That(f.NWW.Navigator.Items.Select(i => i.Node.TreeView != null), Is.EqualTo(new[] { true, true, true, true, true, false }));
 					Assert.That(PageIndex(f), Is.EqualTo(4));
 					Assert.That(well.dRig, Is.Not.Null);
-					Assert.That(Page(f).Object, Is.SameAs(well.dRig.RigFirstSection).Or.SameAs(well.dRig));
+					Assert.That(Page(f).Object, Is.SameAs(well.dRig));
 					Assert.That(dm.UnitSystem.ToString(), Is.EqualTo("Metric"));
 					Click(f, "b_Prev");
 					Type(f, "attrTe_Rig_Name", "Rig D");
@@ -39,20 +39,25 @@ namespace NewWellWizard.Tests
 		}
 
 		[Test]
-		public void APartitionTheWellHasIsEditedNotCreated()
+		public void APartitionTheWellHasIsEditedNotCreatedAndSavedAsItWas()
 		{
-			DataManager dm = new DataManager(DataFile());
+			string file = DataFile();
+			DataManager dm = new DataManager(file);
 			Well well = Troll(dm);
-			Run(dm, WDP.AWD, well,
+			Well result = Run(dm, WDP.AWD, well,
 				f =>
 				{
 					Assert.That(dm.Modifications.Count, Is.EqualTo(0));
-					Click(f, "b_Prev");
 					Assert.That(Page(f).Object, Is.SameAs(well.aRig));
-					Assert.That(On<DevExpress.XtraEditors.TextEdit>(f, "attrTe_Rig_Name").Text, Is.EqualTo("Deep Sea Troll"));
+					Next(f);
 				},
-				f => Click(f, "b_Cancel"));
-			Assert.That(well.Childs("Well_AWD").Count(), Is.EqualTo(1));
+				Next);
+			Assert.That(result, Is.SameAs(well));
+			Assert.That(Messages, Is.Empty);
+			Well saved = Troll(new DataManager(file));
+			Assert.That(saved.Childs("Well_AWD").Count(), Is.EqualTo(1));
+			Assert.That(saved.aRig.Name, Is.EqualTo("Deep Sea Troll"));
+			Assert.That(saved.aRig.RKB, Is.EqualTo(25));
 		}
 	}
 }

@@ -122,7 +122,8 @@ namespace Navigator
 		/// <summary>Writes an editor's value to its object; text that does not convert is refused and shown again.</summary>
 		private void Write(CustomHandler h, object value)
 		{
-			if (reading)
+			// Only the page on show takes edits: a form validates the editors of hidden pages too when it closes.
+			if (reading || !Visible)
 				return;
 			DMObject obj = GetComponentObject(h.Control);
 			PropertyInfo property = obj == null ? null : GetProperty(obj, h.Member);
