@@ -11,11 +11,7 @@ namespace DataModel
 	/// <summary>A reference object that lookups list by its name.</summary>
 	public class RefObject : DMObject
 	{
-		public string Name
-		{
-			get { return GetString(GetType().Name + "_Name"); }
-			set { SetValue(GetType().Name + "_Name", value); }
-		}
+		public string Name { get { return GetString(GetType().Name + "_Name"); } }
 
 		public override string ToString() { return Name; }
 	}

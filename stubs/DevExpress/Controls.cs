@@ -21,11 +21,7 @@ namespace DevExpress.XtraEditors.Controls
 	public class EditorButton
 	{
 		public ButtonPredefines Kind;
-		public string Caption = "";
-		public bool Enabled = true;
-		public bool Visible = true;
 		public object Tag;
-		public Image Image;
 
 		public EditorButton(ButtonPredefines kind) { Kind = kind; }
 
@@ -34,10 +30,6 @@ namespace DevExpress.XtraEditors.Controls
 			string toolTip, object tag, object superTip, bool enableImageTransparency)
 			: this(kind)
 		{
-			Caption = caption;
-			Enabled = enabled;
-			Visible = visible;
-			Image = image;
 			Tag = tag;
 		}
 	}

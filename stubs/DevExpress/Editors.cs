@@ -34,7 +34,6 @@ namespace DevExpress.XtraEditors
 	public class TextEdit : TextBox
 	{
 		public readonly RepositoryItemTextEdit Properties;
-		public event EventHandler EditValueChanged;
 
 		public TextEdit() { Properties = new RepositoryItemTextEdit(this); }
 
@@ -42,12 +41,6 @@ namespace DevExpress.XtraEditors
 		{
 			get { return Text; }
 			set { Text = value == null ? "" : Convert.ToString(value); }
-		}
-
-		protected override void OnTextChanged(EventArgs e)
-		{
-			base.OnTextChanged(e);
-			EditValueChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>Ends the edit as leaving the editor does: Validating, then Validated unless cancelled.</summary>
