@@ -106,7 +106,10 @@ namespace Navigator
 					object value = property == null ? null : property.GetValue(obj);
 					if (h.Control is LookUpEdit)
 					{
-						(h.Control as LookUpEdit).Properties.DataSource = property == null ? null : DataManager.GetObjects("DM_" + property.PropertyType.Name + "s");
+						// The list is the same collection on every read; it is filled again only when it is another.
+						object list = property == null ? null : DataManager.GetObjects("DM_" + property.PropertyType.Name + "s");
+						if ((h.Control as LookUpEdit).Properties.DataSource != list)
+							(h.Control as LookUpEdit).Properties.DataSource = list;
 						(h.Control as LookUpEdit).EditValue = value;
 					}
 					else if (h.Control is PopupEdit)
