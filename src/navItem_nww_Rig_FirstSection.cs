@@ -90,7 +90,8 @@ namespace NewWellWizard
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(navItem_nww_Rig_FirstSection));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
-            this.imageList_128 = new System.Windows.Forms.ImageList();
+            this.components = new System.ComponentModel.Container();
+            this.imageList_128 = new System.Windows.Forms.ImageList(this.components);
             this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
             this.tableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.pb_PageImage = new System.Windows.Forms.PictureBox();

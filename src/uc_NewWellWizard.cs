@@ -273,7 +273,7 @@ namespace NewWellWizard
 			Navigator.Dock = DockStyle.Fill;
 			Navigator.Show();
 
-			UndoToolTip = new ToolTip() { AutoPopDelay = 5000, InitialDelay = 1000, ReshowDelay = 500, ShowAlways = true };
+			UndoToolTip = new ToolTip(components) { AutoPopDelay = 5000, InitialDelay = 1000, ReshowDelay = 500, ShowAlways = true };
 			UndoToolTip.ToolTipTitle = "Undo";
 		}
 
