@@ -43,15 +43,15 @@ namespace NewWellWizard
 		{
 			// A catalogued model supplies the dimensions, so the eight edits are read-only
 			// whenever one is set and editable only for "[User defined]".
-			bool enabled = (Rig.RSEModel != null);
-			this.attrTe_RSE_StandPipeLength.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_StandPipeID.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_HoseLength.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_HoseID.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_SwivelLength.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_SwivelID.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_KellyLength.Properties.ReadOnly = enabled;
-			this.attrTe_RSE_KellyID.Properties.ReadOnly = enabled;
+			bool hasModel = (Rig.RSEModel != null);
+			this.attrTe_RSE_StandPipeLength.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_StandPipeID.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_HoseLength.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_HoseID.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_SwivelLength.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_SwivelID.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_KellyLength.Properties.ReadOnly = hasModel;
+			this.attrTe_RSE_KellyID.Properties.ReadOnly = hasModel;
 
 			Cbe_Rig_RSEModel.Properties.Items.Clear();
 
@@ -69,7 +69,7 @@ namespace NewWellWizard
 				int itemIndex = Cbe_Rig_RSEModel.Properties.Items.Add(sorterdRSENames.GetByIndex(i));
 				// Matching is by reference, so the rig's model is selected only if it is the same
 				// object the data manager returned.
-				if (Rig.RSEModel == sorterdRSENames.GetByIndex(i) && enabled)
+				if (Rig.RSEModel == sorterdRSENames.GetByIndex(i) && hasModel)
 				{
 					Cbe_Rig_RSEModel.SelectedIndex = itemIndex;
 				}
@@ -77,7 +77,7 @@ namespace NewWellWizard
 			// "[User defined]" is added last so it always follows the sorted models, and it is
 			// selected when the rig has no model.
 			int userIndex = Cbe_Rig_RSEModel.Properties.Items.Add("[User defined]");
-			if (!enabled)
+			if (!hasModel)
 			{
 				Cbe_Rig_RSEModel.SelectedIndex = userIndex;
 			}
