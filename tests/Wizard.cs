@@ -9,7 +9,6 @@ using DataModel;
 using DevExpress.XtraEditors;
 using Kernel.Data;
 using Navigator;
-using NewWellWizard;
 using NUnit.Framework;
 
 namespace NewWellWizard.Tests
